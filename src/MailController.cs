@@ -28,9 +28,9 @@ public class MailController : MonoBehaviour {
 		Analitycs.Analitycs.analitycs.LogScreen ("SUPPORT_MAIL");
 		// Builds the subject from the product name, replacing spaces with underscores and
 		// lowercasing, e.g. "My Puzzle" gives "studio-support@my_puzzle".
-		string to = ("studio-support@"+Application.productName).Replace(' ','_').ToLower();
+		string subject = ("studio-support@"+Application.productName).Replace(' ','_').ToLower();
 		// The built string goes in as the subject, the body is left empty.
-		SendMail("app.support@mail.example", to, "");
+		SendMail("app.support@mail.example", subject, "");
 	}
 
 }

@@ -7,12 +7,9 @@ public class MailController : MonoBehaviour {
 	// SendMail ("test@test.com", "SUBJECT", "BODY");
 	static void SendMail(string to, string subject, string body) {
 
-		string to1 = to;  //target email id
-		string subject1= subject;
-		string body1 = body;
 		// Subject and body are URL-escaped so spaces and symbols survive in the mailto link; the
 		// address is inserted as given.
-		string url = string.Format(@"mailto:{0}?subject={1}&body={2}", to1, WWW.EscapeURL(subject1), WWW.EscapeURL(body1));
+		string url = string.Format(@"mailto:{0}?subject={1}&body={2}", to, WWW.EscapeURL(subject), WWW.EscapeURL(body));
 		Application.OpenURL(url);
 	}	
 	
